@@ -9,11 +9,6 @@ namespace SAPARiLauncher
     {
         private void DrawAvtrEdit(PaintEventArgs e, TypeAvatar type, string avdata)
         {
-            // The method skips all work when the avatar data is unchanged since the last paint and
-            // the first paint has already run. The stored dataAv keeps a leading colon, so avdata
-            // gets one prepended before the exact string comparison.
-            if (":" + avdata == dataAv && firsttime == 1) { return; }
-
             int red = 255;
             int g = 255;
             int b = 255;
@@ -581,9 +576,8 @@ namespace SAPARiLauncher
                 e.Graphics.FillEllipse(wingbodyColor, wingbody[0], wingbody[1], wingbody[2], wingbody[3]);
             }
 
-            // Marks the first paint as done. This turns on the early return at the top and stops
-            // the part list being rebuilt on later paints. It is also set for a type that matches
-            // neither branch.
+            // Marks the first paint as done. This stops the part list being rebuilt on later
+            // paints. It is also set for a type that matches neither branch.
             firsttime = 1;
         }
 

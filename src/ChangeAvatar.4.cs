@@ -142,6 +142,19 @@ namespace SAPARiLauncher
 			tabEdit.Invalidate(new Region(new Rectangle(200, 200, 300, 300)));
 		}
 
+		private void btnImport_Click(object sender, EventArgs e)
+		{
+			using (ImportAvatar importAvatar = new ImportAvatar())
+			{
+				importAvatar.ShowDialog(this);
+			}
+		}
+
+		private void btnCancel_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
 		private void tabsAvatar_SelectedIndexChanged(object sender, EventArgs e)
 		{
 

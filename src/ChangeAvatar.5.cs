@@ -365,8 +365,8 @@ namespace SAPARiLauncher
         /// for the four picture buttons at x 470 to 511 (41 px wide). listAvatars uses View.List,
         /// which draws its icons from SmallImageList, so the 43 by 32 images are attached there.
         /// The buttons are PictureBoxes with TabStop off, so they never take keyboard focus, and
-        /// only btnRestore also handles Click. cbParts starts with only "Head" listed, so index 0
-        /// is the only part selectable until more items are added.
+        /// btnImport, btnRestore and btnCancel also handle Click. cbParts starts with only "Head"
+        /// listed, so index 0 is the only part selectable until more items are added.
         /// </summary>
         private void InitializeComponent()
         {
@@ -539,6 +539,7 @@ namespace SAPARiLauncher
             this.btnImport.Size = new System.Drawing.Size(41, 32);
             this.btnImport.TabIndex = 9;
             this.btnImport.TabStop = false;
+            this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
             this.btnImport.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnImport_MouseDown);
             this.btnImport.MouseLeave += new System.EventHandler(this.btnImport_MouseLeave);
             this.btnImport.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnImport_MouseUp);
@@ -576,6 +577,7 @@ namespace SAPARiLauncher
             this.btnCancel.Size = new System.Drawing.Size(41, 32);
             this.btnCancel.TabIndex = 12;
             this.btnCancel.TabStop = false;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.btnCancel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnCancel_MouseDown);
             this.btnCancel.MouseLeave += new System.EventHandler(this.btnCancel_MouseLeave);
             this.btnCancel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnCancel_MouseUp);

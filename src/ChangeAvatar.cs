@@ -279,7 +279,7 @@ namespace SAPARiLauncher
                     {
                         if (listImg[i].EndsWith(".bmp"))
                         {
-                            Image img = Image.FromFile(pathwrl + "\\avtimg\\" + listImg[i]);
+                            Image img = Image.FromStream(File.OpenRead(pathwrl + "\\avtimg\\" + listImg[i]));
                             imgListAvatars.Images.Add(img);
                         }
                     }

@@ -114,7 +114,7 @@ namespace SAPARiLauncher
                         int num7 = strArray[j].LastIndexOf(".wrl\"") + 5;
                         int num8 = strArray[j].LastIndexOf("HREF=\"file:///") + 14;
                         string text = strArray[j].Substring(num6);
-                        string str2 = strArray[j].Substring(num8, num7 - (num8 - 1));
+                        string str2 = strArray[j].Substring(num8, num7 - (num8 + 1));
                         // Rewrites the URL drive form to a Windows path, e.g. "C|/w/a.wrl" becomes
                         // "C:\w\a.wrl".
                         str2 = str2.Replace("|", ":");

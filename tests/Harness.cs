@@ -17,7 +17,13 @@ namespace SAPARiLauncher.Tests
     {
         public const string InstallKey = @"Software\Sony\‚³‚Ï‚è\Install";
 
+        private const string AvatarData = @"Software\Sony Corporation\Community Place Browser\AvatarData\";
+
         public readonly string Root;
+
+        private bool installed;
+
+        private object installedBefore;
 
         public Browser()
         {
@@ -42,19 +48,41 @@ namespace SAPARiLauncher.Tests
 
         public void Install()
         {
-            Registry.CurrentUser.CreateSubKey(InstallKey).SetValue("Directory", Root + "/");
+            RegistryKey install = Registry.CurrentUser.CreateSubKey(InstallKey);
+            installedBefore = install.GetValue("Directory");
+            installed = true;
+            install.SetValue("Directory", Root + "/");
         }
 
         /// <summary>The browser's values for one world, under the name it gives them.</summary>
         public static RegistryKey WorldKey(string pathwrl, string wrl)
         {
-            string path = pathwrl.Replace("\\", "/");
-            return Registry.CurrentUser.CreateSubKey(@"Software\Sony Corporation\Community Place Browser\AvatarData\file:///" + path.Remove(1) + "|/" + path.Substring(3) + "/" + wrl);
+            return Registry.CurrentUser.CreateSubKey(AvatarData + FileUrl(pathwrl) + "/" + wrl);
         }
 
+        /// <summary>Puts back the install folder registered before and drops this copy's world values.</summary>
         public void Dispose()
         {
+            if (installed)
+            {
+                RegistryKey install = Registry.CurrentUser.CreateSubKey(InstallKey);
+                if (installedBefore == null)
+                {
+                    install.DeleteValue("Directory", false);
+                }
+                else
+                {
+                    install.SetValue("Directory", installedBefore);
+                }
+            }
+            Registry.CurrentUser.DeleteSubKeyTree(AvatarData + FileUrl(Root), false);
             Directory.Delete(Root, true);
+        }
+
+        private static string FileUrl(string path)
+        {
+            path = path.Replace("\\", "/");
+            return "file:///" + path.Remove(1) + "|/" + path.Substring(3);
         }
 
         private static void Copy(string from, string to)

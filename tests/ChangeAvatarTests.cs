@@ -177,9 +177,10 @@ namespace SAPARiLauncher.Tests
                     parts.SelectedIndex = 0;
                     colour.SelectedIndex = 2;
                     Assert.Equal("203200000000", Parts(form));
-                    Assert.Equal(Color.FromArgb(82, 89, 198), Pixel(Preview(form), 325, 55));
+                    Bitmap recoloured = Preview(form);
+                    Assert.Equal(Color.FromArgb(82, 89, 198), Pixel(recoloured, 325, 55));
+                    Assert.Equal(Color.FromArgb(82, 89, 198), Pixel(recoloured, 325, 33));
 
-                    Assert.Equal(Color.FromArgb(82, 89, 198), Pixel(Preview(form), 325, 33));
                     scale.SelectedIndex = 1;
                     Assert.Equal("213200000000", Parts(form));
                     Assert.NotEqual(Color.FromArgb(82, 89, 198), Pixel(Preview(form), 325, 33));

@@ -67,7 +67,10 @@ namespace SAPARiLauncher
             // Passing a single space as both theme names turns off visual styles for this window.
             Uxtheme.SetWindowTheme(this.Handle, " ", " ");
             // Throws if the install key or its Directory value is absent.
-            this.cpbDir = Registry.CurrentUser.OpenSubKey(@"Software\Sony\‚³‚Ï‚è\Install", false).GetValue("Directory").ToString();
+            using (RegistryKey install = Registry.CurrentUser.OpenSubKey(@"Software\Sony\‚³‚Ï‚è\Install", false))
+            {
+                this.cpbDir = install.GetValue("Directory").ToString();
+            }
             this.GetBookmarks();
             // Only this constructor hides the Points and Textures tabs.
             this.tabControlOpts.TabPages.Remove(this.tabPoints);
@@ -78,7 +81,10 @@ namespace SAPARiLauncher
         {
             this.InitializeComponent();
             Uxtheme.SetWindowTheme(this.Handle, " ", " ");
-            this.cpbDir = Registry.CurrentUser.OpenSubKey(@"Software\Sony\‚³‚Ï‚è\Install", false).GetValue("Directory").ToString();
+            using (RegistryKey install = Registry.CurrentUser.OpenSubKey(@"Software\Sony\‚³‚Ï‚è\Install", false))
+            {
+                this.cpbDir = install.GetValue("Directory").ToString();
+            }
             this.GetBookmarks();
         }
 
@@ -98,7 +104,8 @@ namespace SAPARiLauncher
                     // Case-sensitive match, so ".BMP" files are skipped.
                     if (files[i].EndsWith(".bmp"))
                     {
-                        Image image = Image.FromFile(files[i].ToString());
+                        // Read into memory, so the bitmap file is not kept open.
+                        Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(files[i].ToString())));
                         this.imageListMarks.Images.Add(image);
                     }
                 }
@@ -130,8 +137,8 @@ namespace SAPARiLauncher
             }
             catch
             {
-                // Any failure here ends the whole process with exit code -1.
-                Environment.Exit(-1);
+                // A missing snapshot folder or bookmark file, or a line that can't be read, leaves
+                // the bookmarks read until then.
             }
         }
 

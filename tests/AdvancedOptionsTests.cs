@@ -84,5 +84,19 @@ namespace SAPARiLauncher.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Without_a_snapshot_folder_opens_with_no_bookmarks()
+        {
+            using (Browser browser = new Browser())
+            {
+                Directory.Delete(Path.Combine(browser.Root, "snapshot"), true);
+                browser.Install();
+                using (AdvancedOptions options = new AdvancedOptions())
+                {
+                    Assert.Empty(Bookmarks(options));
+                }
+            }
+        }
     }
 }

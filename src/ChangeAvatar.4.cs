@@ -59,10 +59,10 @@ namespace SAPARiLauncher
 			if (cbColor.SelectedIndex == 12) { if (cbParts.SelectedIndex == 0) { partColor1 = "c"; }; if (cbParts.SelectedIndex == 1) { partColor2 = "c"; }; if (cbParts.SelectedIndex == 2) { partColor3 = "c"; }; if (cbParts.SelectedIndex == 3) { partColor4 = "c"; }; if (cbParts.SelectedIndex == 4) { partColor5 = "c"; }; if (cbParts.SelectedIndex == 5) { partColor6 = "c"; } }
 			if (cbColor.SelectedIndex == 13) { if (cbParts.SelectedIndex == 0) { partColor1 = "d"; }; if (cbParts.SelectedIndex == 1) { partColor2 = "d"; }; if (cbParts.SelectedIndex == 2) { partColor3 = "d"; }; if (cbParts.SelectedIndex == 3) { partColor4 = "d"; }; if (cbParts.SelectedIndex == 4) { partColor5 = "d"; }; if (cbParts.SelectedIndex == 5) { partColor6 = "d"; } }
 			if (cbColor.SelectedIndex == 14) { if (cbParts.SelectedIndex == 0) { partColor1 = "e"; }; if (cbParts.SelectedIndex == 1) { partColor2 = "e"; }; if (cbParts.SelectedIndex == 2) { partColor3 = "e"; }; if (cbParts.SelectedIndex == 3) { partColor4 = "e"; }; if (cbParts.SelectedIndex == 4) { partColor5 = "e"; }; if (cbParts.SelectedIndex == 5) { partColor6 = "e"; } }
-			// Refresh repaints the whole tab. The region invalidation then queues one more paint
+			// Refresh repaints the whole tab. The invalidation then queues one more paint
 			// of the 300 by 300 preview area at 200,200.
 			tabEdit.Refresh();
-			tabEdit.Invalidate(new Region(new Rectangle(200, 200, 300, 300)));
+			tabEdit.Invalidate(new Rectangle(200, 200, 300, 300));
 		}
 
 		private void cbScale_SelectedIndexChanged(object sender, EventArgs e)
@@ -89,9 +89,9 @@ namespace SAPARiLauncher
 			if (cbScale.SelectedIndex == 13) { if (cbParts.SelectedIndex == 0) { partScale1 = "d"; }; if (cbParts.SelectedIndex == 1) { partScale2 = "d"; }; if (cbParts.SelectedIndex == 2) { partScale3 = "d"; }; if (cbParts.SelectedIndex == 3) { partScale4 = "d"; }; if (cbParts.SelectedIndex == 4) { partScale5 = "d"; }; if (cbParts.SelectedIndex == 5) { partScale6 = "d"; } }
 			if (cbScale.SelectedIndex == 14) { if (cbParts.SelectedIndex == 0) { partScale1 = "e"; }; if (cbParts.SelectedIndex == 1) { partScale2 = "e"; }; if (cbParts.SelectedIndex == 2) { partScale3 = "e"; }; if (cbParts.SelectedIndex == 3) { partScale4 = "e"; }; if (cbParts.SelectedIndex == 4) { partScale5 = "e"; }; if (cbParts.SelectedIndex == 5) { partScale6 = "e"; } }
 
-			// Refresh and then a region invalidation, the same as for colour changes.
+			// Refresh and then an invalidation of the preview, the same as for colour changes.
 			tabEdit.Refresh();
-			tabEdit.Invalidate(new Region(new Rectangle(200, 200, 300, 300)));
+			tabEdit.Invalidate(new Rectangle(200, 200, 300, 300));
 		}
 
 
@@ -104,9 +104,9 @@ namespace SAPARiLauncher
 			// Save or Import therefore starts from the old look.
 			avatar = oldavatar;
 			dataAv = olddataAv;
-			// The thirteen-character minimum matches one colon plus twelve slots when the colon
-			// comes first. Shorter data falls back to "0" for every colour and scale.
-			if (dataAv.Length >= 13)
+			// The data needs twelve slots after the first colon. Shorter data falls back to "0"
+			// for every colour and scale.
+			if (dataAv.Length >= dataAv.IndexOf(":") + 13)
 			{
 				// The saved string holds twelve one-character slots after the first colon,
 				// alternating colour then scale for parts 1 to 6. For "x:0a1b2c3d4e5f", dataStart
@@ -139,7 +139,7 @@ namespace SAPARiLauncher
 			// SelectedItems[0] depends on the selection made two lines above.
 			listAvatars.SelectedItems[0].EnsureVisible(); //Makes sure selected item is visible
 			tabEdit.Refresh();
-			tabEdit.Invalidate(new Region(new Rectangle(200, 200, 300, 300)));
+			tabEdit.Invalidate(new Rectangle(200, 200, 300, 300));
 		}
 
 		private void btnImport_Click(object sender, EventArgs e)
@@ -164,7 +164,7 @@ namespace SAPARiLauncher
 			{
 				firsttime = 0;
 				tabEdit.Refresh();
-				tabEdit.Invalidate(new Region(new Rectangle(200, 200, 300, 300)));
+				tabEdit.Invalidate(new Rectangle(200, 200, 300, 300));
 			}
 			else { listAvatars.FindItemWithText(avatar).Selected = true; listAvatars.Focus(); listAvatars.SelectedItems[0].EnsureVisible(); } //Makes sure selected item is visible
 		}

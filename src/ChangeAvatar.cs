@@ -275,19 +275,16 @@ namespace SAPARiLauncher
 
                 for (int i = 0; i < listImg.Length; i++)
                 {
-                    if (new FileInfo(pathwrl + "\\avtimg\\" + listImg[i]).Exists)
+                    if (new FileInfo(pathwrl + "\\avtimg\\" + listImg[i]).Exists && listImg[i].EndsWith(".bmp"))
                     {
-                        if (listImg[i].EndsWith(".bmp"))
-                        {
-                            Image img = Image.FromStream(File.OpenRead(pathwrl + "\\avtimg\\" + listImg[i]));
-                            imgListAvatars.Images.Add(img);
-                        }
+                        // Read into memory, so the image file is not kept open.
+                        Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(pathwrl + "\\avtimg\\" + listImg[i])));
+                        imgListAvatars.Images.Add(img);
                     }
                     else
                     {
-                        // A listed image that is missing is replaced with the embedded placeholder
-                        // so later indexes still line up. A listed file that exists but is not
-                        // .bmp adds nothing and shifts them.
+                        // A listed image that is missing or not .bmp is replaced with the embedded
+                        // placeholder so later indexes still line up.
                         Image img = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.errav.bmp"));
                         imgListAvatars.Images.Add(img);
                     }
@@ -304,7 +301,7 @@ namespace SAPARiLauncher
                         {
                             // The image index is the position in wrllist.txt, so thumbnail j only
                             // matches avatar j when imglist.txt lists the images in the same
-                            // order. Lines skipped there or here shift the pairing.
+                            // order.
                             ListViewItem lvwi = new ListViewItem(listAv[j], j);
                             lvwi.SubItems.Add(pathwrl + "\\avtwrl\\" + listAv[j]);
                             listAvatars.Items.Add(lvwi);
@@ -345,11 +342,17 @@ namespace SAPARiLauncher
                 worldKey.SetValue("CurrentAvatar", "avtwrl/01cat.wrl");
             }
             // CurrentAvatar is stored with the "avtwrl/" prefix, which is seven characters, so
-            // Substring(7) leaves the file name alone. If that file is missing, avatar stays null
-            // and the list selection below fails.
+            // Substring(7) leaves the file name alone.
             if (new FileInfo(pathworld + "\\avtwrl\\" + worldKey.GetValue("CurrentAvatar").ToString().Substring(7)).Exists)
             {
                 avatar = worldKey.GetValue("CurrentAvatar").ToString().Substring(7);
+                oldavatar = avatar;
+            }
+            // A current avatar whose file is missing, or that the list leaves out, falls back to
+            // the first listed avatar.
+            if (avatar == null || listAvatars.FindItemWithText(avatar) == null)
+            {
+                avatar = listAvatars.Items[0].Text;
                 oldavatar = avatar;
             }
 
@@ -363,9 +366,9 @@ namespace SAPARiLauncher
                     if (worldKey.GetValue("avtwrl/" + avatar) != null)
                     {
                         int indexof = worldKey.GetValue("avtwrl/" + avatar).ToString().IndexOf(":");
-                        // Values shorter than 14 characters fall back to all zeros instead of
+                        // Values shorter than 15 characters fall back to all zeros instead of
                         // being cut, which keeps the Substring below inside the string.
-                        if (worldKey.GetValue("avtwrl/" + avatar).ToString().Length >= 14)
+                        if (worldKey.GetValue("avtwrl/" + avatar).ToString().Length >= 15)
                         {
                             // The stored value keeps the ':' and twelve following characters: it
                             // runs from the first ':' to index 14, so a colon at index 2 yields 13
@@ -385,6 +388,9 @@ namespace SAPARiLauncher
                     }
                 }
             }
+            worldKey.Close();
+            avatarKey.Close();
+            k4.Close();
 
             bool AvatarRoom = false;
             // The last line that mentions avatarRoom and ends in TRUE or FALSE decides the result;
@@ -469,7 +475,7 @@ namespace SAPARiLauncher
                 cbScale.SelectedIndex = 0;
             }
             // FindItemWithText matches a prefix, so the first item whose name starts with the
-            // saved avatar is selected. If nothing matches, null is returned and this line throws.
+            // saved avatar is selected.
             listAvatars.FindItemWithText(avatar).Selected = true;
             listAvatars.Focus();
             listAvatars.SelectedItems[0].EnsureVisible();
@@ -519,7 +525,7 @@ namespace SAPARiLauncher
                         if (worldKey.GetValue("avtwrl/" + avatar) != null)
                         {
                             int indexof = worldKey.GetValue("avtwrl/" + avatar).ToString().IndexOf(":");
-                            if (worldKey.GetValue("avtwrl/" + avatar).ToString().Length >= 14)
+                            if (worldKey.GetValue("avtwrl/" + avatar).ToString().Length >= 15)
                             {
                                 dataAv = worldKey.GetValue("avtwrl/" + avatar).ToString().Substring(indexof, 15 - indexof);
                             }
@@ -534,6 +540,9 @@ namespace SAPARiLauncher
                         }
                     }
                 }
+                worldKey.Close();
+                avatarKey.Close();
+                k4.Close();
 
                 if (dataAv.Length >= 13)
                 {

@@ -90,6 +90,23 @@ namespace SAPARiLauncher.Tests
         }
 
         [Fact]
+        public void A_current_avatar_missing_or_not_listed_falls_back_to_the_first_listed()
+        {
+            using (Browser browser = new Browser())
+            {
+                File.WriteAllText(Path.Combine(browser.Root, "world", "avtwrl", "09saru.wrl"), "");
+                foreach (string current in new[] { "avtwrl/gone.wrl", "avtwrl/09saru.wrl" })
+                {
+                    Browser.WorldKey(browser.World(), "room.wrl").SetValue("CurrentAvatar", current);
+                    using (ChangeAvatar form = UI.Shown(new ChangeAvatar(browser.World(), "room.wrl")))
+                    {
+                        Assert.Equal("01cat.wrl", Selected(form));
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void Edit_tab_is_there_only_when_the_last_avatarRoom_line_ends_in_TRUE()
         {
             using (Browser browser = new Browser())
@@ -274,13 +291,13 @@ namespace SAPARiLauncher.Tests
         }
 
         [Fact]
-        public void A_stored_value_shorter_than_14_characters_loads_as_zeros()
+        public void A_stored_value_shorter_than_15_characters_loads_as_zeros()
         {
             using (Browser browser = new Browser())
             {
                 Microsoft.Win32.RegistryKey key = Browser.WorldKey(browser.World(), "room.wrl");
-                key.SetValue("avtwrl/01cat.wrl", "01:1111111111");
-                key.SetValue("avtwrl/21tamago.wrl", "01:1111111111");
+                key.SetValue("avtwrl/01cat.wrl", "01:11111111111");
+                key.SetValue("avtwrl/21tamago.wrl", "01:11111111111");
                 using (ChangeAvatar form = UI.Shown(new ChangeAvatar(browser.World(), "room.wrl")))
                 {
                     Assert.Equal("000000000000", Parts(form));

@@ -43,7 +43,7 @@ namespace SAPARiLauncher
         private GroupBox groupTypeExpl;
         private ImageList imageList1;
         private ImageList imageListMarks;
-        private Label label1;
+        private Label labelSOCKSPort;
         private Label labelSOCKSHost;
         private Label labelSpeed;
         private Label labelTitle;
@@ -98,40 +98,37 @@ namespace SAPARiLauncher
                 // The registry directory is joined without a separator, so it must end with a
                 // backslash.
                 string[] files = Directory.GetFiles(this.cpbDir + @"snapshot");
-                int num2 = files.Length - 1;
-                for (int i = 0; i <= num2; i++)
+                for (int i = 0; i < files.Length; i++)
                 {
                     // Case-sensitive match, so ".BMP" files are skipped.
                     if (files[i].EndsWith(".bmp"))
                     {
                         // Read into memory, so the bitmap file is not kept open.
-                        Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(files[i].ToString())));
-                        this.imageListMarks.Images.Add(image);
+                        this.imageListMarks.Images.Add(Image.FromStream(new MemoryStream(File.ReadAllBytes(files[i]))));
                     }
                 }
-                string[] strArray = File.ReadAllLines(this.cpbDir + @"snapshot\landmark.htm");
-                int num3 = strArray.Length - 1;
-                int num4 = 0;
-                for (int j = 0; j <= num3; j++)
+                string[] lines = File.ReadAllLines(this.cpbDir + @"snapshot\landmark.htm");
+                int imageIndex = 0;
+                for (int j = 0; j < lines.Length; j++)
                 {
-                    if (strArray[j].StartsWith("\t<DT><A HREF="))
+                    if (lines[j].StartsWith("\t<DT><A HREF="))
                     {
                         // Display text is everything after the last "\">" on the line, to its end.
-                        int num6 = strArray[j].LastIndexOf("\">") + 2;
-                        int num7 = strArray[j].LastIndexOf(".wrl\"") + 5;
-                        int num8 = strArray[j].LastIndexOf("HREF=\"file:///") + 14;
-                        string text = strArray[j].Substring(num6);
-                        string str2 = strArray[j].Substring(num8, num7 - (num8 + 1));
+                        int textStart = lines[j].LastIndexOf("\">") + 2;
+                        int pathEnd = lines[j].LastIndexOf(".wrl\"") + 5;
+                        int pathStart = lines[j].LastIndexOf("HREF=\"file:///") + 14;
+                        string text = lines[j].Substring(textStart);
+                        string path = lines[j].Substring(pathStart, pathEnd - (pathStart + 1));
                         // Rewrites the URL drive form to a Windows path, e.g. "C|/w/a.wrl" becomes
                         // "C:\w\a.wrl".
-                        str2 = str2.Replace("|", ":");
-                        str2 = str2.Replace("/", @"\");
+                        path = path.Replace("|", ":");
+                        path = path.Replace("/", @"\");
                         // Image index counts only matched landmark lines, so the nth landmark
                         // shows the nth .bmp loaded above.
-                        ListViewItem item = new ListViewItem(text, num4);
-                        item.SubItems.Add(str2);
+                        ListViewItem item = new ListViewItem(text, imageIndex);
+                        item.SubItems.Add(path);
                         this.listMarks.Items.Add(item);
-                        num4++;
+                        imageIndex++;
                     }
                 }
             }
@@ -194,7 +191,7 @@ namespace SAPARiLauncher
             this.groupSocks = new GroupBox();
             this.labelSOCKSHost = new Label();
             this.textBoxSOCKSHost = new TextBox();
-            this.label1 = new Label();
+            this.labelSOCKSPort = new Label();
             this.textBoxSOCKSPort = new TextBox();
             this.checkBoxVerbose = new CheckBox();
             this.numericSpeed = new NumericUpDown();
@@ -569,7 +566,7 @@ namespace SAPARiLauncher
             this.radioWireFrame.Text = "Wire Frame";
             this.radioWireFrame.UseVisualStyleBackColor = true;
             this.groupSocks.Controls.Add(this.textBoxSOCKSPort);
-            this.groupSocks.Controls.Add(this.label1);
+            this.groupSocks.Controls.Add(this.labelSOCKSPort);
             this.groupSocks.Controls.Add(this.textBoxSOCKSHost);
             this.groupSocks.Controls.Add(this.labelSOCKSHost);
             this.groupSocks.Font = new Font("Times New Roman", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -590,13 +587,13 @@ namespace SAPARiLauncher
             this.textBoxSOCKSHost.Name = "textBoxSOCKSHost";
             this.textBoxSOCKSHost.Size = new Size(0x53, 20);
             this.textBoxSOCKSHost.TabIndex = 20;
-            this.label1.AutoSize = true;
-            this.label1.Font = new Font("Times New Roman", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.label1.Location = new Point(0x7e, 0x10);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(0x1f, 14);
-            this.label1.TabIndex = 0x15;
-            this.label1.Text = "Port:";
+            this.labelSOCKSPort.AutoSize = true;
+            this.labelSOCKSPort.Font = new Font("Times New Roman", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.labelSOCKSPort.Location = new Point(0x7e, 0x10);
+            this.labelSOCKSPort.Name = "labelSOCKSPort";
+            this.labelSOCKSPort.Size = new Size(0x1f, 14);
+            this.labelSOCKSPort.TabIndex = 0x15;
+            this.labelSOCKSPort.Text = "Port:";
             this.textBoxSOCKSPort.Location = new Point(0x9f, 13);
             this.textBoxSOCKSPort.MaxLength = 5;
             this.textBoxSOCKSPort.Name = "textBoxSOCKSPort";

@@ -178,27 +178,23 @@ namespace SAPARiLauncher
 			// ending in 2 is the pressed picture and one ending in 1 is the normal picture. If the
 			// resource is not embedded under that exact name, the stream is null and
 			// Image.FromStream fails.
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.IMPORT2.bmp"));
-			btnImport.Image = myImage;
+			btnImport.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.IMPORT2.bmp"));
 		}
 
 		private void btnImport_MouseUp(object sender, MouseEventArgs e)
 		{
 			// On release the normal picture comes back.
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.IMPORT1.bmp"));
-			btnImport.Image = myImage;
+			btnImport.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.IMPORT1.bmp"));
 		}
 
 		private void btnSave_MouseDown(object sender, MouseEventArgs e)
 		{
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.SAVE2.bmp"));
-			btnSave.Image = myImage;
+			btnSave.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.SAVE2.bmp"));
 		}
 
 		private void btnSave_MouseUp(object sender, MouseEventArgs e)
 		{
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.SAVE1.bmp"));
-			btnSave.Image = myImage;
+			btnSave.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.SAVE1.bmp"));
 		}
 
 		/// <summary>
@@ -207,26 +203,22 @@ namespace SAPARiLauncher
 		/// </summary>
 		private void btnSave_MouseLeave(object sender, EventArgs e)
 		{
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.SAVE1.bmp"));
-			btnSave.Image = myImage;
+			btnSave.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.SAVE1.bmp"));
 		}
 
 		private void btnRestore_MouseDown(object sender, MouseEventArgs e)
 		{
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.RESTORE2.bmp"));
-			btnRestore.Image = myImage;
+			btnRestore.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.RESTORE2.bmp"));
 		}
 
 		private void btnRestore_MouseUp(object sender, MouseEventArgs e)
 		{
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.RESTORE1.bmp"));
-			btnRestore.Image = myImage;
+			btnRestore.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.RESTORE1.bmp"));
 		}
 
 		private void btnRestore_MouseLeave(object sender, EventArgs e)
 		{
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.RESTORE1.bmp"));
-			btnRestore.Image = myImage;
+			btnRestore.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.RESTORE1.bmp"));
 		}
 
 		/// <summary>
@@ -234,8 +226,7 @@ namespace SAPARiLauncher
 		/// </summary>
 		private void btnImport_MouseLeave(object sender, EventArgs e)
 		{
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.IMPORT1.bmp"));
-			btnImport.Image = myImage;
+			btnImport.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.IMPORT1.bmp"));
 		}
 
 		/// <summary>
@@ -243,20 +234,17 @@ namespace SAPARiLauncher
 		/// </summary>
 		private void btnCancel_MouseDown(object sender, MouseEventArgs e)
 		{
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.CANCEL2.bmp"));
-			btnCancel.Image = myImage;
+			btnCancel.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.CANCEL2.bmp"));
 		}
 
 		private void btnCancel_MouseUp(object sender, MouseEventArgs e)
 		{
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.CANCEL1.bmp"));
-			btnCancel.Image = myImage;
+			btnCancel.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.CANCEL1.bmp"));
 		}
 
 		private void btnCancel_MouseLeave(object sender, EventArgs e)
 		{
-			Image myImage = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.CANCEL1.bmp"));
-			btnCancel.Image = myImage;
+			btnCancel.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.CANCEL1.bmp"));
 		}
 	}
 }

@@ -278,15 +278,13 @@ namespace SAPARiLauncher
                     if (new FileInfo(pathwrl + "\\avtimg\\" + listImg[i]).Exists && listImg[i].EndsWith(".bmp"))
                     {
                         // Read into memory, so the image file is not kept open.
-                        Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(pathwrl + "\\avtimg\\" + listImg[i])));
-                        imgListAvatars.Images.Add(img);
+                        imgListAvatars.Images.Add(Image.FromStream(new MemoryStream(File.ReadAllBytes(pathwrl + "\\avtimg\\" + listImg[i]))));
                     }
                     else
                     {
                         // A listed image that is missing or not .bmp is replaced with the embedded
                         // placeholder so later indexes still line up.
-                        Image img = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.errav.bmp"));
-                        imgListAvatars.Images.Add(img);
+                        imgListAvatars.Images.Add(Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("SAPARiLauncher.bmp.errav.bmp")));
                     }
                 }
 
@@ -319,17 +317,17 @@ namespace SAPARiLauncher
 
         private void ChangeAvatar_Load(object sender, EventArgs e)
         {
-            RegistryKey k4 = Registry.CurrentUser.CreateSubKey("Software\\Sony Corporation\\Community Place Browser");
+            RegistryKey browserKey = Registry.CurrentUser.CreateSubKey("Software\\Sony Corporation\\Community Place Browser");
             RegistryKey avatarKey;
             // Opening with write access when the key exists keeps avatarKey writable, which
             // CreateSubKey needs below.
-            if (k4.OpenSubKey("AvatarData", false) == null)
+            if (browserKey.OpenSubKey("AvatarData", false) == null)
             {
-                avatarKey = k4.CreateSubKey("AvatarData");
+                avatarKey = browserKey.CreateSubKey("AvatarData");
             }
             else
             {
-                avatarKey = k4.OpenSubKey("AvatarData", writable: true);
+                avatarKey = browserKey.OpenSubKey("AvatarData", writable: true);
             }
 
             string replacepath = pathworld.Replace("\\", "/");
@@ -365,7 +363,7 @@ namespace SAPARiLauncher
                 {
                     if (worldKey.GetValue("avtwrl/" + avatar) != null)
                     {
-                        int indexof = worldKey.GetValue("avtwrl/" + avatar).ToString().IndexOf(":");
+                        int indexColon = worldKey.GetValue("avtwrl/" + avatar).ToString().IndexOf(":");
                         // Values shorter than 15 characters fall back to all zeros instead of
                         // being cut, which keeps the Substring below inside the string.
                         if (worldKey.GetValue("avtwrl/" + avatar).ToString().Length >= 15)
@@ -375,7 +373,7 @@ namespace SAPARiLauncher
                             // characters. If the colon sits later, fewer characters are taken and
                             // the later part fields are not refreshed; with no colon, IndexOf
                             // gives -1 and Substring throws.
-                            dataAv = worldKey.GetValue("avtwrl/" + avatar).ToString().Substring(indexof, 15 - indexof);
+                            dataAv = worldKey.GetValue("avtwrl/" + avatar).ToString().Substring(indexColon, 15 - indexColon);
                         }
                         else
                         {
@@ -390,22 +388,22 @@ namespace SAPARiLauncher
             }
             worldKey.Close();
             avatarKey.Close();
-            k4.Close();
+            browserKey.Close();
 
             bool AvatarRoom = false;
             // The last line that mentions avatarRoom and ends in TRUE or FALSE decides the result;
             // without one the edit tab is removed.
             string[] filelinesAv = File.ReadAllLines(pathworld + "\\" + world);
-            foreach (string avfile in filelinesAv)
+            foreach (string line in filelinesAv)
             {
-                if (avfile.Contains("avatarRoom"))
+                if (line.Contains("avatarRoom"))
                 {
-                    if (avfile.EndsWith("FALSE"))
+                    if (line.EndsWith("FALSE"))
                     {
                         AvatarRoom = false;
 
                     }
-                    else if (avfile.EndsWith("TRUE"))
+                    else if (line.EndsWith("TRUE"))
                     {
                         AvatarRoom = true;
                     }
@@ -490,15 +488,15 @@ namespace SAPARiLauncher
             // selected; that call is skipped.
             if (listAvatars.SelectedItems.Count > 0)
             {
-                RegistryKey k4 = Registry.CurrentUser.CreateSubKey("Software\\Sony Corporation\\Community Place Browser");
+                RegistryKey browserKey = Registry.CurrentUser.CreateSubKey("Software\\Sony Corporation\\Community Place Browser");
                 RegistryKey avatarKey;
-                if (k4.OpenSubKey("AvatarData", false) == null)
+                if (browserKey.OpenSubKey("AvatarData", false) == null)
                 {
-                    avatarKey = k4.CreateSubKey("AvatarData");
+                    avatarKey = browserKey.CreateSubKey("AvatarData");
                 }
                 else
                 {
-                    avatarKey = k4.OpenSubKey("AvatarData", writable: true);
+                    avatarKey = browserKey.OpenSubKey("AvatarData", writable: true);
                 }
 
                 string replacepath = pathworld.Replace("\\", "/");
@@ -524,10 +522,10 @@ namespace SAPARiLauncher
                     {
                         if (worldKey.GetValue("avtwrl/" + avatar) != null)
                         {
-                            int indexof = worldKey.GetValue("avtwrl/" + avatar).ToString().IndexOf(":");
+                            int indexColon = worldKey.GetValue("avtwrl/" + avatar).ToString().IndexOf(":");
                             if (worldKey.GetValue("avtwrl/" + avatar).ToString().Length >= 15)
                             {
-                                dataAv = worldKey.GetValue("avtwrl/" + avatar).ToString().Substring(indexof, 15 - indexof);
+                                dataAv = worldKey.GetValue("avtwrl/" + avatar).ToString().Substring(indexColon, 15 - indexColon);
                             }
                             else
                             {
@@ -542,7 +540,7 @@ namespace SAPARiLauncher
                 }
                 worldKey.Close();
                 avatarKey.Close();
-                k4.Close();
+                browserKey.Close();
 
                 if (dataAv.Length >= 13)
                 {
